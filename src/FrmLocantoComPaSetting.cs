@@ -165,7 +165,7 @@ namespace Obsalin
                     && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
                     var phonePrefix = StringHelper.GetBetween(PhoneFormat.Text, SERT("낢", 262385802), SERT("ޜ", 1573783477));
-                    var filterArr = FilterPhoneInitial.Text.Split(SERT("\uDDF0", 1062460875), StringSplitOptions.None);
+                    var filterArr = FilterPhoneInitial.Text.Split(new[] { SERT("\uDDF0", 1062460875) }, StringSplitOptions.None);
                     var tmpAddItems = new List<string>();
                     foreach (var v in filterArr)
                         tmpAddItems.Add(phonePrefix + v + SERT("蚒蚒", 702121706));
