@@ -141,7 +141,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = l.IsSaveOnlyHasPhone;
 
             LblInterval.Text = l.Interval;
-            LblIntervalList.Text = l.GetDetail;
+            LblIntervalList.Text = l.GetList;
             LblIntervalNextPage.Text = l.NextPage;
             LblIntervalDetail.Text = l.GetDetail;
             LblSecond1.Text = l.Seconds;

@@ -51,6 +51,7 @@ public class SettingsDialogTests
         Assert.Equal(CT.Current.Options, form.Text);
         Assert.Equal(CT.Current.Filters, Get<TabControl>("Tab1").TabPages[1].Text);
         Assert.Equal(CT.Current.ResetDefault, Get<Button>("BtnReset").Text);
+        Assert.NotEqual(Get<Label>("LblIntervalDetail").Text, Get<Label>("LblIntervalList").Text);
         Assert.Contains(form, App.TranslateForms);
     }
 
