@@ -146,7 +146,7 @@ namespace Obsalin
             // 
             this.ClientSize = new Size(570, 460);
             this.Controls.Add(this.Tab1);
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmLocantoComPaSetting_Load);
         }
     }
 }

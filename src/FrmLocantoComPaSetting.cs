@@ -81,7 +81,7 @@ namespace Obsalin
 
         #region EventHandler
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmLocantoComPaSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
