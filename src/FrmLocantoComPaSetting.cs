@@ -74,7 +74,6 @@ namespace Obsalin
             Session.Cfg.PhoneFormat = PhoneFormat.Text;
             if (SdhInit)
                 SetFilterPhoneInitial();
-            return;
         }
 
         #endregion
@@ -90,8 +89,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var newCfg = new AppSettings();
-            SetCfg(newCfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -177,7 +175,7 @@ namespace Obsalin
                 App.Debug(SERT("㹼", 1005040823) + ex.Message, SERT("丮丙丙丄丙", 1786072683));
             }
 
-            FilterPhoneInitialInfo.Text = FilterNumbers + SERT("㹼㹲", 315506258) + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = FilterNumbers + SERT("㹼㹲", 315506258) + CT.Current.PhoneInitial;
         }
 
         #endregion
